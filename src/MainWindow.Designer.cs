@@ -326,7 +326,6 @@ namespace Axiom_Host {
             butModbusAddSet.TabIndex = 17;
             butModbusAddSet.Text = "Set";
             butModbusAddSet.UseVisualStyleBackColor = true;
-            butModbusAddSet.Visible = false;
             butModbusAddSet.Click += butModbusAddSet_Click;
             // 
             // lblCommsStatus
