@@ -297,8 +297,7 @@ namespace Axiom_Host
             else if (autoPortSelect)
             {
                 //...no unit on this port: move on to the next one
-                port.Close();
-                port = null;
+                ClosePort();
             }
         }
         //-----------------------------------------------------------------------
