@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -28,6 +29,7 @@ namespace Axiom_Host
             System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 500 };
             t.Tick += new EventHandler(TickerRoutine);
             t.Start();
+            FormClosed += (sender, e) => t.Dispose();
             this.comboOutputType.SelectedIndex = -1;
             commsModule.GetOutputMode();
 
@@ -39,12 +41,12 @@ namespace Axiom_Host
                 // Converts the %Vol threshold to %LFL of full scale, e.g. a threshold of 2.2 with
                 // SensorFSD 4.4 shows as 50.00.
                 float Threshold = (sd.AlarmOutputThreshold / sd.SensorFSD) * 100.0F;
-                this.tbAlarmLevel.Text = Threshold.ToString("F2");
+                this.tbAlarmLevel.Text = Threshold.ToString("F2", CultureInfo.InvariantCulture);
             }
             else
             {
                 this.labelAlarmLevel.Text = "Alarm Level (%Vol)";
-                this.tbAlarmLevel.Text = commsModule.AlarmOutputThreshold.ToString("F3");
+                this.tbAlarmLevel.Text = commsModule.AlarmOutputThreshold.ToString("F3", CultureInfo.InvariantCulture);
             }
         }
 
@@ -229,7 +231,7 @@ namespace Axiom_Host
                 float fAlarmLevel;
                 try
                 {
-                    fAlarmLevel = float.Parse(this.tbAlarmLevel.Text);
+                    fAlarmLevel = float.Parse(this.tbAlarmLevel.Text, CultureInfo.InvariantCulture);
                 }
                 catch
                 {
@@ -303,7 +305,7 @@ namespace Axiom_Host
                 float fMeasure = -1;
                 try
                 {
-                    fMeasure = float.Parse(t.Text);
+                    fMeasure = float.Parse(t.Text, CultureInfo.InvariantCulture);
                 }
                 catch (System.FormatException)
                 {

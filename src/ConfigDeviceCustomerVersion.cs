@@ -50,6 +50,7 @@ namespace Axiom_Host
             Timer dateTimer = new Timer() { Interval = 500 };
             dateTimer.Tick += TickerRoutine;
             dateTimer.Start();
+            FormClosed += (sender, e) => dateTimer.Dispose();
 
             // Left unselected until the device reports its mode; the timer fills it in on a later
             // tick.

@@ -37,22 +37,17 @@ namespace Axiom_Host
             //...locate the gas reading panel with the same border as the status panel
             int iStatusBorder = 30;
 
-            // ActiveForm is null while this window lacks focus, so a resize made then skips the
-            // recentring.
-            if (ActiveForm != null)
-            {
-                //...horizontal centre the gas reading panel
-                int iPanelXPos = (ActiveForm.Width / 2) - (panelGasReading.Width / 2);
+            //...horizontal centre the gas reading panel
+            int iPanelXPos = (Width / 2) - (panelGasReading.Width / 2);
 
-                // For example, a width of 857 and a panel of 414 give x = 428 - 207 = 221.
-                panelGasReading.Location = new Point(iPanelXPos, iStatusBorder);
+            // For example, a width of 857 and a panel of 414 give x = 428 - 207 = 221.
+            panelGasReading.Location = new Point(iPanelXPos, iStatusBorder);
 
-                //...horizontal centre the status report panel
-                iPanelXPos = (ActiveForm.Width / 2) - (panelStatus.Width / 2);
+            //...horizontal centre the status report panel
+            iPanelXPos = (Width / 2) - (panelStatus.Width / 2);
 
-                // The status panel sits 10 px below the gas panel: 30 + 158 + 10 = 198.
-                panelStatus.Location = new Point(iPanelXPos, iStatusBorder + panelGasReading.Height + 10);
-            }
+            // The status panel sits 10 px below the gas panel: 30 + 158 + 10 = 198.
+            panelStatus.Location = new Point(iPanelXPos, iStatusBorder + panelGasReading.Height + 10);
         }
         //-----------------------------------------------------------------------
         private void OnFormLoaded(object sender, EventArgs e)
@@ -216,7 +211,7 @@ namespace Axiom_Host
         private void butViewStatusFlags_Click(object sender, EventArgs e)
         {
             //...open the individual flag state dialog
-            ViewStatusFlags loForm = new ViewStatusFlags(commsModule);
+            using ViewStatusFlags loForm = new ViewStatusFlags(commsModule);
             loForm.ShowDialog();
         }
         //-----------------------------------------------------------------------
@@ -226,7 +221,7 @@ namespace Axiom_Host
             if (commsModule.CommsStatus >= CommsStatusCodes.Connected)
             {
                 //...open the Modbus address dialog
-                SetModbusAddress loForm = new(commsModule);
+                using SetModbusAddress loForm = new(commsModule);
                 loForm.ShowDialog();
             }
             else
@@ -236,7 +231,7 @@ namespace Axiom_Host
         private void butSettings_Click(object sender, EventArgs e)
         {
             //...open the settings choices dialog
-            EditSettings loForm = new();
+            using EditSettings loForm = new();
             // The port is reopened only when the dialog is confirmed, so Cancel leaves the link as
             // it was.
             if (loForm.ShowDialog() == DialogResult.OK)
@@ -255,13 +250,13 @@ namespace Axiom_Host
                 if (Properties.Settings.Default.OperatingMode == 131)
                 {
                     //...open the full device configuration dialog
-                    ConfigDevice loForm1 = new ConfigDevice(commsModule);
+                    using ConfigDevice loForm1 = new ConfigDevice(commsModule);
                     loForm1.ShowDialog();
                 }
                 else
                 {
                     //...open the customer specific version
-                    ConfigDeviceCustomerVersion loForm2 = new ConfigDeviceCustomerVersion(commsModule);
+                    using ConfigDeviceCustomerVersion loForm2 = new ConfigDeviceCustomerVersion(commsModule);
                     loForm2.ShowDialog();
                 }
             }
@@ -271,7 +266,7 @@ namespace Axiom_Host
         //-----------------------------------------------------------------------
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            AboutBox aboutBox = new();
+            using AboutBox aboutBox = new();
             aboutBox.ShowDialog();
         }
         //-----------------------------------------------------------------------

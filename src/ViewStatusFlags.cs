@@ -28,6 +28,7 @@ namespace Axiom_Host
             UpdateTimer.Interval = 1000;        // 1 second
             UpdateTimer.Tick += new EventHandler(OneSecondTicker);
             UpdateTimer.Start();
+            FormClosed += (sender, e) => UpdateTimer.Dispose();
 
         }
 

@@ -1,4 +1,6 @@
+using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -70,6 +72,10 @@ namespace Axiom_Host.Tests
                     Assert.Equal("01:02:05", Ui.Find<Label>(loFlags, "lblUpTime").Text);
                     Assert.Equal(23.5F.ToString("F1") + " °C", Ui.Find<Label>(loFlags, "lblTemperature").Text);
                 });
+
+                //...once closed, the dialog stops polling: its ticks would find no flags to update
+                DateTime loEnd = DateTime.Now.AddSeconds(2);
+                Ui.WaitFor(() => DateTime.Now > loEnd, "ticks after closing");
             });
         }
 
@@ -130,6 +136,39 @@ namespace Axiom_Host.Tests
                 //...closing the dialog ends the override, and the window shows the new alarm level
                 Ui.WaitFor(() => loLine.WasWritten(RegisterMap.AnalogOverride, 0xFFFF), "the end of the override");
                 Ui.WaitFor(() => Ui.Find<Label>(loWindow, "lblAlarmLevel").Text == "50.00 %LFL", "the new alarm level");
+            });
+        }
+
+        [Fact]
+        public void AlarmLevelIsReadWithADecimalPointWhateverTheCulture()
+        {
+            Ui.Run(() =>
+            {
+                using SensorLine loLine = new(SensorLine.NewPort(), SensorLine.HealthyUnit());
+                Ui.UseSettings(loLine.Port, operatingMode: 131);
+                CultureInfo loCulture = CultureInfo.CurrentCulture;
+                CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    using MainWindow loWindow = Ui.OpenMainWindow();
+                    Ui.WaitForStatus(loWindow, "Connected: Ready");
+
+                    Ui.WithDialog<ConfigDevice>(() => Ui.Find<Button>(loWindow, "butConfig").PerformClick(), loConfig =>
+                    {
+                        //...the box takes digits and '.' alone, so it shows and reads a decimal point
+                        TextBox loAlarmLevel = Ui.Find<TextBox>(loConfig, "tbAlarmLevel");
+                        Assert.Equal("1.100", loAlarmLevel.Text);
+                        loAlarmLevel.Text = "1.5";
+                        Ui.Find<Button>(loConfig, "butSetAlarmLevel").PerformClick();
+                        ushort[] loThreshold = SensorLine.FloatRegisters(1.5F);
+                        Ui.WaitFor(() => loLine.WasWritten(RegisterMap.AlarmOutputThreshold, loThreshold[0])
+                            && loLine.WasWritten(RegisterMap.AlarmOutputThreshold + 1, loThreshold[1]), "the alarm level write");
+                    });
+                }
+                finally
+                {
+                    CultureInfo.CurrentCulture = loCulture;
+                }
             });
         }
 
