@@ -159,9 +159,9 @@ namespace Axiom_Host
         {
             if (checkSetAnalog.Checked)
             {
-                // Bit 0x400 of StatusFlags2 is treated here as a direct USB connection, where the
-                // analogue output is unavailable.
-                if ((commsModule.GetSensorReadings().StatusFlags2 & 0x400) > 0)
+                // The USB connection bit of StatusFlags2 is treated here as a direct USB
+                // connection, where the analogue output is unavailable.
+                if ((commsModule.GetSensorReadings().StatusFlags2 & RegisterMap.USBConnectionFlag) > 0)
                 {
                     MessageBox.Show("The connected unit is connected directly by a USB cable and therefore the analogue output " +
                         "is not currently available", "Unable to set analogue output", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -171,9 +171,9 @@ namespace Axiom_Host
                     return;
                 }
 
-                // Output types 2 and 3 are the serial (Modbus) outputs, which have no analogue
-                // signal to override.
-                if ((int)commsModule.OutputMode >= 2)
+                // The RS485 and RS232 output types are the serial (Modbus) outputs, which have no
+                // analogue signal to override.
+                if (commsModule.OutputMode >= OutputTypes.RS485)
                 {
                     MessageBox.Show("The connected unit is configured for a communications output, so the analogue output is not connected",
                                     "Unable to set analogue output", MessageBoxButtons.OK, MessageBoxIcon.Warning);
