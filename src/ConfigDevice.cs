@@ -36,8 +36,7 @@ namespace Axiom_Host
             if (Properties.Settings.Default.DisplayByLFL)
             {
                 this.labelAlarmLevel.Text = "Alarm Level (%LFL)";
-                SensorDetails sd = new SensorDetails();
-                sd = commsModule.GetSensorDetails();
+                SensorDetails sd = commsModule.GetSensorDetails();
                 // Converts the %Vol threshold to %LFL of full scale, e.g. a threshold of 2.2 with
                 // SensorFSD 4.4 shows as 50.00.
                 float Threshold = (sd.AlarmOutputThreshold / sd.SensorFSD) * 100.0F;
@@ -248,8 +247,7 @@ namespace Axiom_Host
 
                 if (Properties.Settings.Default.DisplayByLFL)
                 {
-                    SensorDetails sd = new SensorDetails();
-                    sd = commsModule.GetSensorDetails();
+                    SensorDetails sd = commsModule.GetSensorDetails();
                     // Inverse of the constructor conversion, e.g. 50 %LFL with SensorFSD 4.4 sends
                     // 2.2 to the unit.
                     requestedAlarmLevel = (fAlarmLevel * sd.SensorFSD) / 100.0F;
