@@ -256,7 +256,7 @@ namespace Axiom_Host
                 {
                     requestedAlarmLevel = fAlarmLevel;
                 }
-                commsModule.SetAlarmTheshold(requestedAlarmLevel);
+                commsModule.SetAlarmThreshold(requestedAlarmLevel);
             }
             else
             {

@@ -167,7 +167,7 @@ namespace Axiom_Host
             Request(() => WriteRegisters(RegisterMap.AnalogOverride, level));
         }
         //-----------------------------------------------------------------------
-        public void SetAlarmTheshold(float threshold)
+        public void SetAlarmThreshold(float threshold)
         {
             uint loBits = BitConverter.ToUInt32(BitConverter.GetBytes(threshold), 0);
             Request(() => WriteRegisters(RegisterMap.AlarmOutputThreshold, (ushort)(loBits >> 16), (ushort)loBits) && ReadAlarmThreshold());
