@@ -26,10 +26,10 @@ namespace Axiom_Host
         {
             this.commsModule = comms; 
             InitializeComponent();
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 500 };
-            t.Tick += new EventHandler(TickerRoutine);
-            t.Start();
-            FormClosed += (sender, e) => t.Dispose();
+            System.Windows.Forms.Timer feedbackTimer = new System.Windows.Forms.Timer { Interval = 500 };
+            feedbackTimer.Tick += new EventHandler(TickerRoutine);
+            feedbackTimer.Start();
+            FormClosed += (sender, e) => feedbackTimer.Dispose();
             this.comboOutputType.SelectedIndex = -1;
             commsModule.GetOutputMode();
 

@@ -47,10 +47,10 @@ namespace Axiom_Host
             InitializeComponent();
 
             // start a timer for feedback during polls etc.
-            Timer dateTimer = new Timer() { Interval = 500 };
-            dateTimer.Tick += TickerRoutine;
-            dateTimer.Start();
-            FormClosed += (sender, e) => dateTimer.Dispose();
+            Timer feedbackTimer = new Timer() { Interval = 500 };
+            feedbackTimer.Tick += TickerRoutine;
+            feedbackTimer.Start();
+            FormClosed += (sender, e) => feedbackTimer.Dispose();
 
             // Left unselected until the device reports its mode; the timer fills it in on a later
             // tick.
