@@ -461,7 +461,13 @@ namespace Axiom_Host
             try
             {
                 while (loReceived < replyLength && !(loReceived >= 5 && (loReply[1] & 0x80) != 0))
-                    loReceived += port.Read(loReply, loReceived, replyLength - loReceived);
+                {
+                    //...a read that returns nothing means the line has gone
+                    int loCount = port.Read(loReply, loReceived, replyLength - loReceived);
+                    if (loCount == 0)
+                        throw new IOException("The serial line has closed");
+                    loReceived += loCount;
+                }
             }
             catch (TimeoutException)
             {

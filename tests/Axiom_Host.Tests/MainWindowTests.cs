@@ -121,7 +121,7 @@ namespace Axiom_Host.Tests
         {
             Ui.Run(() =>
             {
-                using SensorLine loLine = new(SensorLine.NewPort(), SensorLine.HealthyUnit());
+                SensorLine loLine = new(SensorLine.NewPort(), SensorLine.HealthyUnit());
                 Ui.UseSettings(loLine.Port);
                 using MainWindow loWindow = Ui.OpenMainWindow();
                 Ui.WaitForStatus(loWindow, "Connected: Ready");
@@ -134,6 +134,17 @@ namespace Axiom_Host.Tests
                 loLine.StartSensor(SensorLine.HealthyUnit(reading: 0.5F));
                 Ui.WaitForStatus(loWindow, "Connected: Ready", 30);
                 Ui.WaitFor(() => Ui.Find<TextBox>(loWindow, "tbGasReading").Text == "0.50", "the new reading");
+
+                //...the unit is lost again, then the line itself goes while no unit answers
+                loLine.StopSensor();
+                Ui.WaitForStatus(loWindow, "Attempting to connect...");
+                DateTime loEnd = DateTime.Now.AddSeconds(2);
+                Ui.WaitFor(() => DateTime.Now > loEnd, "the address sweep");
+                loLine.Dispose();
+                Ui.WaitForStatus(loWindow, "Not Connected");
+
+                using SensorLine loNewLine = new(loLine.Port, SensorLine.HealthyUnit());
+                Ui.WaitForStatus(loWindow, "Connected: Ready", 30);
             });
         }
 
